@@ -79,5 +79,11 @@ namespace ADBComboServer
         [DispId(1610809349)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Refresh([In()] [MarshalAs(UnmanagedType.BStr)] [Optional()] string tableorquery);
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __ADComboDB_DataSourceReadyEventHandler DataSourceReady;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __ADComboDB_ReadyEventHandler Ready;
     }
 }
