@@ -2,7 +2,6 @@ namespace DrameLia
 {
     using DrameLia;
     using XArrayDBObject;
-    using EVNENIAConst;
     
     
     /// <summary>
