@@ -9,7 +9,7 @@ namespace SelteNo
     /// Wrapper for interface SelteNo.DProtokoll. This class handles events for the
     /// COM class SelteNo.Protokoll.
     /// </summary>
-    internal sealed class __Protokoll_EventProvider : SelteNo.__Protokoll_Event, System.IDisposable
+    internal sealed partial class __Protokoll_EventProvider : SelteNo.__Protokoll_Event, System.IDisposable
     {
         /// <summary>
         /// Hold the calling CCW. Used to call FindConnectionPoint.
