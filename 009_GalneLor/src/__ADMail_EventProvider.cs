@@ -1,5 +1,6 @@
 namespace GalneLor {
     using System;
+    using System.Reflection;
     using System.Runtime.InteropServices;
 
     // Event support class.
@@ -151,7 +152,7 @@ namespace GalneLor {
         }
         public void Dispose()
         {
-            this.Finalize();
+            GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }
