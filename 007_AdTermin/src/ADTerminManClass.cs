@@ -92,5 +92,8 @@ namespace AdTermin {
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispId(1610809366)]
         public virtual extern void ShowUserGroups();
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __ADTerminMan_AdTMainUnloadEventHandler AdTMainUnload;
     }
 }
