@@ -76,6 +76,9 @@ namespace ComHost
                     null, new[] { typeof(IntPtr), typeof(Type) }, null);
                 Type comObject = Type.GetType("System.__ComObject");
                 object proxy = getProxy.Invoke(null, new object[] { unknown, comObject });
+                // As on Windows, the wrapper stays usable while its holder is finalized: a
+                // provider's destructor may still Unadvise through it.
+                GC.SuppressFinalize(proxyType.GetField("com_object", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(proxy));
                 return proxyType.GetMethod("GetTransparentProxy").Invoke(proxy, null);
             }
             finally
