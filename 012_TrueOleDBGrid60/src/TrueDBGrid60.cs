@@ -130,7 +130,7 @@ namespace TrueOleDBGrid60
         [DispId(40)]
         void PostEvent([In] short MsgId);
         [DispId(49)]
-        void FetchCellTips([In] short SplitIndex, [In] short ColIndex, [In] int RowIndex, [MarshalAs(UnmanagedType.BStr)] out string CellTip, [In] bool FullyDisplayed, [MarshalAs(UnmanagedType.Interface)] Style TipStyle);
+        void FetchCellTips([In] short SplitIndex, [In] short ColIndex, [In] int RowIndex, [MarshalAs(UnmanagedType.BStr)] ref string CellTip, [In] bool FullyDisplayed, [MarshalAs(UnmanagedType.Interface)] Style TipStyle);
         [DispId(56)]
         void OLECompleteDrag(ref int Effect);
         [DispId(57)]

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 
@@ -2829,7 +2830,7 @@ namespace TrueOleDBGrid60 {
       /// a finalizer for this object afterwards.
       /// </summary>
       public void Dispose() {
-        Finalize();
+        GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
         GC.SuppressFinalize(this);
       }
     }
