@@ -3,13 +3,14 @@ using System.ComponentModel;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 using System.Collections;
+using System.Reflection;
 
 namespace ObneLio
 {
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	[Guid("6480ae7f-f67a-43d6-a61e-908496690cf6")]
-	[ComEventInterface(typeof(__clsPreisPflegeHW_Event), typeof(__clsPreisPflegeHW_EventProvider))]
+	[ComEventInterface(typeof(__clsPreisPflegeHW), typeof(__clsPreisPflegeHW_EventProvider))]
 	public interface __clsPreisPflegeHW_Event
 	{
 		[DispId(1)]
@@ -18,7 +19,7 @@ namespace ObneLio
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	[Guid("378d6f90-f4bb-4193-99b3-ec5286fd38c9")]
-	[ComEventInterface(typeof(__clsArtikelBearbeitenSQLHW_Event), typeof(__clsArtikelBearbeitenSQLHW_EventProvider))]
+	[ComEventInterface(typeof(__clsArtikelBearbeitenSQLHW), typeof(__clsArtikelBearbeitenSQLHW_EventProvider))]
 	public interface __clsArtikelBearbeitenSQLHW_Event
 	{
 		[DispId(1)]
@@ -110,7 +111,7 @@ namespace ObneLio
 
 		public void Dispose()
 		{
-			Finalize();
+			GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -234,7 +235,7 @@ namespace ObneLio
 
 		public void Dispose()
 		{
-			Finalize();
+			GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}

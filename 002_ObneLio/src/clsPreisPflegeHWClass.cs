@@ -35,5 +35,7 @@ namespace ObneLio
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809370)]
         public virtual extern bool Run([In] int lDmy, [In, MarshalAs(UnmanagedType.BStr)] string sConnectstring, [In, MarshalAs(UnmanagedType.BStr)] string sUser, [In, MarshalAs(UnmanagedType.BStr)] string jmtDatum, [In] double dMittellohn, [In, Out, MarshalAs(UnmanagedType.IDispatch)] ref object frmParent);
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __clsPreisPflegeHW_ReadyEventHandler Ready;
     }
 }
