@@ -140,6 +140,78 @@ namespace ActiveBarLibrary
         
         [DispId(162), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void ResetHooks();
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event IActiveBarEvents_ClickEventHandler Click;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event IActiveBarEvents_ResetEventHandler Reset;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event IActiveBarEvents_NewToolbarEventHandler NewToolbar;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event IActiveBarEvents_ComboDropEventHandler ComboDrop;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event IActiveBarEvents_ComboSelChangeEventHandler ComboSelChange;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event IActiveBarEvents_TextChangeEventHandler TextChange;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event IActiveBarEvents_BandOpenEventHandler BandOpen;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event IActiveBarEvents_BandCloseEventHandler BandClose;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event IActiveBarEvents_DblClickEventHandler DblClick;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event IActiveBarEvents_GotFocusEventHandler GotFocus;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event IActiveBarEvents_LostFocusEventHandler LostFocus;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event IActiveBarEvents_BandMoveEventHandler BandMove;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event IActiveBarEvents_BandResizeEventHandler BandResize;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event IActiveBarEvents_ErrorEventHandler Error;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event IActiveBarEvents_PreSysMenuEventHandler PreSysMenu;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event IActiveBarEvents_DataReadyEventHandler DataReady;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event IActiveBarEvents_MouseEnterEventHandler MouseEnter;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event IActiveBarEvents_MouseExitEventHandler MouseExit;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event IActiveBarEvents_MenuItemEnterEventHandler MenuItemEnter;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event IActiveBarEvents_MenuItemExitEventHandler MenuItemExit;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event IActiveBarEvents_PreCustomizeMenuEventHandler PreCustomizeMenu;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event IActiveBarEvents_KeyDownEventHandler KeyDown;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event IActiveBarEvents_KeyUpEventHandler KeyUp;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event IActiveBarEvents_PageChangeEventHandler PageChange;
     }
     
     [Guid("2ACF56E1-56F1-11D0-9C43-00A0C90F29FC")]
