@@ -133,6 +133,12 @@ namespace TelnoVex
         public virtual extern void view_Unload([In, Out] ref short cancel);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003004B)]
         public virtual extern bool show();
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __clsTabAdressen_callSendKeys2EventHandler callSendKeys2;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __clsTabAdressen_callMnuSuchenEventHandler callMnuSuchen;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __clsTabAdressen_vorAenderungEventHandler vorAenderung;
     }
 
     /// <summary>
@@ -247,6 +253,12 @@ namespace TelnoVex
         public virtual extern void view_Unload([In, Out] ref short cancel);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030044)]
         public virtual extern bool show();
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __clsTabArtikel_callSendKeys2EventHandler callSendKeys2;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __clsTabArtikel_callMnuSuchenEventHandler callMnuSuchen;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __clsTabArtikel_vorAenderungEventHandler vorAenderung;
     }
 
     [Guid("2864D7F1-4D68-4785-84A0-AA60EDCC6D27")]

@@ -72,11 +72,10 @@ namespace TelnoVex
         [DispId(0x60030020), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool fktSpeichernKorb([In, Out] ref bool modusNeu, [In, Out, Optional, DefaultParameterValue(false)] ref bool FilteredOnly);
         /// <summary>
-        /// pTextArt is a params array, so callers may pass any number of text kinds, including
-        /// none.
+        /// pTextArt is passed by ref, so the callee may resize or replace the array of text kinds.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030024)]
-        public virtual extern bool fktLeseTextbausteinFuerTextart([In, Out, MarshalAs(UnmanagedType.BStr)] ref string pNummer, [In, Out] params object[] pTextArt);
+        public virtual extern bool fktLeseTextbausteinFuerTextart([In, Out, MarshalAs(UnmanagedType.BStr)] ref string pNummer, [In, Out] ref object[] pTextArt);
         /// <summary>
         /// gefundeneTextart is a ref BSTR that defaults to an empty string when it is omitted, so
         /// the callee can write the text kind it found back into it.

@@ -27,6 +27,12 @@ namespace TelnoVex
         /// </summary>
         [DispId(0x60030002), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void onMultiplikatorChange();
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __clsKorbEvents_KorbDatenGeaendertEventHandler KorbDatenGeaendert;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __clsKorbEvents_refreshStatusEventHandler refreshStatus;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __clsKorbEvents_multiplikatorChangeEventHandler multiplikatorChange;
     }
 
 

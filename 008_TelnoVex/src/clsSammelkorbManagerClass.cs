@@ -149,5 +149,11 @@ namespace TelnoVex
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1610809374)]
         public virtual extern void showStatus();
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __clsSammelkorbManager_EinfuegenAusSammelkorbEventHandler EinfuegenAusSammelkorb;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __clsSammelkorbManager_KorbGespeichertEventHandler KorbGespeichert;
     }
 }
