@@ -126,6 +126,9 @@ namespace Tests
             Assert.Equal(0, component.Connections(typeof(__clsTabAdressen)));
             events.callSendKeys2 += onKeys;
             Assert.Equal(1, component.Connections(typeof(__clsTabAdressen)));
+            // Nothing may stay advised for the finalizer: under Mono a destructor that reaches a
+            // point whose wrapper was finalized first aborts the process.
+            ((IDisposable)events).Dispose();
         }
     }
 }
