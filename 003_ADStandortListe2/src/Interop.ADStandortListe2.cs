@@ -195,6 +195,36 @@ namespace ADStandortListe2
 		[return: MarshalAs(UnmanagedType.Struct)]
 		public virtual extern object Lese_Optionswerte ();
 		#endregion
+
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern event __StandortListe2_CaretChangeEventHandler CaretChange;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern event __StandortListe2_ClickEventHandler Click;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern event __StandortListe2_DblClickEventHandler DblClick;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern event __StandortListe2_StandortVerwaltungStartenEventHandler StandortVerwaltungStarten;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern event __StandortListe2_KeyDownEventHandler KeyDown;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern event __StandortListe2_KeyPressEventHandler KeyPress;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern event __StandortListe2_KeyUpEventHandler KeyUp;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern event __StandortListe2_MouseDownEventHandler MouseDown;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern event __StandortListe2_MouseMoveEventHandler MouseMove;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern event __StandortListe2_MouseUpEventHandler MouseUp;
 	}
 }
 namespace ADStandortListe2
