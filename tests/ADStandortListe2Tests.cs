@@ -52,6 +52,7 @@ namespace Tests
             Assert.Equal(0, component.Connections(typeof(__StandortListe2)));
             events.DblClick += onDblClick;
             Assert.Equal(1, component.Connections(typeof(__StandortListe2)));
+            ((IDisposable)events).Dispose();
         }
     }
 }
