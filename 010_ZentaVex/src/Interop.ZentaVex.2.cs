@@ -95,19 +95,33 @@ namespace ZentaVex
         public virtual extern void AskListener([In, Out, MarshalAs(UnmanagedType.IDispatch)] ref object Source, [In, MarshalAs(UnmanagedType.BStr)] string msg, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object param1, [In, Out] ref bool cancel);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60020002)]
-        public virtual extern void Cut();
+        extern void _ADGeneralNotifier.Cut();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60020003)]
-        public virtual extern void Copy();
+        extern void _ADGeneralNotifier.Copy();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60020004)]
-        public virtual extern void Paste();
+        extern void _ADGeneralNotifier.Paste();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60020005)]
-        public virtual extern void Undo();
+        extern void _ADGeneralNotifier.Undo();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60020006)]
-        public virtual extern void GlobalRefresh();
+        extern void _ADGeneralNotifier.GlobalRefresh();
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __ADGeneralNotifier_NotifyEventHandler Notify;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __ADGeneralNotifier_AskEventHandler Ask;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __ADGeneralNotifier_CutEventHandler Cut;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __ADGeneralNotifier_CopyEventHandler Copy;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __ADGeneralNotifier_PasteEventHandler Paste;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __ADGeneralNotifier_UndoEventHandler Undo;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __ADGeneralNotifier_GlobalRefreshEventHandler GlobalRefresh;
     }
 
     [Guid("B09E800B-178C-4839-8822-229CFA6D8C9F"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("ZentaVex.__ADKeyHandler\0\0")]
@@ -137,6 +151,12 @@ namespace ZentaVex
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60020005)]
         public virtual extern void OnKeyPress([In, Out] ref short keyascii);
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __ADKeyHandler_KeyUpEventHandler KeyUp;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __ADKeyHandler_KeyPressEventHandler KeyPress;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __ADKeyHandler_KeyDownEventHandler KeyDown;
     }
 
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("846CFD92-386C-4082-B6B4-70EC5C765AA8"), ComImport, ComSourceInterfaces("ZentaVex.__ADKeyHandlerRibbon\0\0")]
@@ -161,6 +181,12 @@ namespace ZentaVex
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60020005)]
         public virtual extern void OnKeyPress([In, Out] ref short keyascii);
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __ADKeyHandlerRibbon_KeyUpEventHandler KeyUp;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __ADKeyHandlerRibbon_KeyPressEventHandler KeyPress;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event __ADKeyHandlerRibbon_KeyDownEventHandler KeyDown;
     }
 
     [Guid("BD46382A-BCFB-484B-9E01-0E82D2D5B67C"), ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
@@ -7,7 +8,6 @@ using System.Threading;
 
 namespace ZentaVex
 {
-	[ComEventInterface(typeof(__ADKeyHandlerRibbon_Event), typeof(__ADKeyHandlerRibbon_SinkHelper))]
 	internal sealed partial class __ADKeyHandlerRibbon_EventProvider : __ADKeyHandlerRibbon_Event, IDisposable
 	{
 		private IConnectionPointContainer m_ConnectionPointContainer;
@@ -297,12 +297,11 @@ namespace ZentaVex
 		{
 			// GC.SuppressFinalize after the explicit finalization keeps the finalizer from running
 			// a second time.
-			Finalize();
+			GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}
 
-	[ComEventInterface(typeof(__ADKeyHandler_Event), typeof(__ADKeyHandler_SinkHelper))]
 	internal sealed partial class __ADKeyHandler_EventProvider : __ADKeyHandler_Event, IDisposable
 	{
 		private IConnectionPointContainer m_ConnectionPointContainer;
@@ -563,7 +562,7 @@ namespace ZentaVex
 
 		public void Dispose()
 		{
-			Finalize();
+			GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}

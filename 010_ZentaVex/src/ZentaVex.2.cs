@@ -51,6 +51,9 @@ namespace ZentaVex
     [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void PulseTimer();
+
+    [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual extern event __ADTimer_TimerTickedEventHandler TimerTicked;
   }
 
   [ComImport, Guid("F70F7981-480F-419C-B29B-191566B1EF37"), TypeLibType(TypeLibTypeFlags.FCanCreate), 

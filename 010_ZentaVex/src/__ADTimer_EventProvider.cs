@@ -5,6 +5,7 @@ namespace ZentaVex
     using global::System.Runtime.InteropServices.ComTypes;
     using global::System.Threading;
     using global::System.Collections;
+    using global::System.Reflection;
 
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -114,7 +115,7 @@ namespace ZentaVex
 
         public void Dispose()
         {
-            Finalize();
+            GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
 
