@@ -113,6 +113,9 @@ namespace Tests
             Assert.Equal(0, component.Connections(typeof(__ADGeneralNotifier)));
             events.Cut += onCut;
             Assert.Equal(1, component.Connections(typeof(__ADGeneralNotifier)));
+            // Left connected, the provider's finalizer may run after Mono has freed the point's
+            // wrapper, and Mono aborts the process.
+            ((IDisposable)events).Dispose();
         }
     }
 }
