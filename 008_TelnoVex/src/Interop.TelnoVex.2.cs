@@ -168,8 +168,8 @@ namespace TelnoVex
 	}
 
 	/// <summary>
-	/// Outgoing event interface of the component; a .NET sink must implement these members with the
-	/// same DispIds to receive them.
+	/// Class interface of clsKorbEvents; its events come through the outgoing interface
+	/// __clsKorbEvents.
 	/// </summary>
 	[ComImport()]
 	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
