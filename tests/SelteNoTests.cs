@@ -1,5 +1,6 @@
 namespace Tests
 {
+    using System;
     using System.Collections.Generic;
     using ComHost;
     using SelteNo;
@@ -8,7 +9,7 @@ namespace Tests
     public class SelteNoTests
     {
         [Fact]
-        public void ProtokollEventsReachHandlersUntilRemoved()
+        public void ProtokollEventsReachHandlersUntilRemovedAndDisposed()
         {
             var component = new ComponentStandIn(typeof(__Protokoll));
             var events = component.Events<__Protokoll_Event>();
@@ -29,6 +30,9 @@ namespace Tests
             Assert.Equal(3, component.Connections(typeof(__Protokoll)));
             component.Raise<__Protokoll>(sink => sink.DesignClicked());
             Assert.Equal(4, clicks.Count);
+
+            ((IDisposable)events).Dispose();
+            Assert.Equal(0, component.Connections(typeof(__Protokoll)));
         }
 
         [Fact]

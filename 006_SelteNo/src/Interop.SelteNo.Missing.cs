@@ -1,5 +1,6 @@
 namespace SelteNo
 {
+    using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
@@ -122,6 +123,29 @@ namespace SelteNo
         {
             add { add_ExitClicked(value); }
             remove { remove_ExitClicked(value); }
+        }
+
+        ~__Protokoll_EventProvider()
+        {
+            try
+            {
+                lock (this)
+                {
+                    if (this.m_ConnectionPoint != null)
+                    {
+                        foreach (__Protokoll_SinkHelper helper in this.m_aEventSinkHelpers)
+                        {
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                        this.m_ConnectionPoint = null;
+                        this.m_aEventSinkHelpers = null;
+                    }
+                }
+            }
+            catch (Exception)
+            {
+            }
         }
     }
 }

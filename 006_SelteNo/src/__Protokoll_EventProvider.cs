@@ -4,6 +4,7 @@ namespace SelteNo
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
     using System.Collections;
+    using System.Reflection;
 
     /// <summary>
     /// Wrapper for interface SelteNo.DProtokoll. This class handles events for the
@@ -352,6 +353,8 @@ namespace SelteNo
         /// </summary>
         public void Dispose()
         {
+            GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+            GC.SuppressFinalize(this);
         }
 
     }
